@@ -4,7 +4,6 @@ using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using CN1App;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -47,7 +46,7 @@ namespace CN1App.Tests
 		
 		void Answer()
 		{
-			foreach (Form open in Application.OpenForms) { 
+			foreach (Form open in Application.OpenForms) {
 				IDSelectForm dlg = open as IDSelectForm;
 				if (dlg != null) {
 					dlg.IDCombo.SelectedIndex = Id;
