@@ -316,6 +316,7 @@ namespace CN1App
 			Ret = Tusbs01cn1.Tusbs01cn1_Counter_Read(DevId, out Over, out Cnt);
 			if (Ret != 0)
 			{
+				Timer1.Enabled = false;
 				MessageBox.Show("関数実行エラー");
 				Tusbs01cn1.Tusbs01cn1_Device_Close(DevId);
 				Close();

@@ -17,6 +17,7 @@ namespace CN1App.Tests
 		string Devices = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 		List<string> Messages = new List<string>();
 		bool FileDialogShown;
+		bool TimerOnDuringMessage;
 		string SavePath;
 		short Id;
 		System.Windows.Forms.Timer Answerer = new System.Windows.Forms.Timer();
@@ -53,6 +54,7 @@ namespace CN1App.Tests
 					dlg.OKBtn.PerformClick();
 				} else if (open.GetType().Name == "MessageBoxForm") {
 					Messages.Add((string)Field(open.GetType(), open, "msgbox_text"));
+					TimerOnDuringMessage |= Form.Timer1.Enabled;
 					open.Close();
 				} else if (open.GetType().Name == "DialogForm") {
 					FileDialogShown = true;
@@ -234,6 +236,7 @@ namespace CN1App.Tests
 			File.Delete(Path.Combine(Devices, "0"));
 			Pump();
 			Assert.Equal("関数実行エラー", Messages[0]);
+			Assert.False(TimerOnDuringMessage);
 			Assert.True(Form.IsDisposed);
 		}
 	}
