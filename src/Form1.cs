@@ -23,7 +23,6 @@ namespace CN1App
 		private void Form1_Load(object sender, System.EventArgs e)
 		{
 			int ret;
-			bool ret1;
 			
 			//ID指定ダイヤログ
 			IDSelectForm dlg = new IDSelectForm();
@@ -35,8 +34,7 @@ namespace CN1App
 			try {
 				// A nonzero return means the open failed, so the form closes without configuring
 				// anything.
-				ret1 = Tusbs01cn1.Tusbs01cn1_Device_Open(DevId) != 0;
-				if (ret1)
+				if (Tusbs01cn1.Tusbs01cn1_Device_Open(DevId) != 0)
 				{
 					MessageBox.Show("オープンできませんでした");
 					Close();
