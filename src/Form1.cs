@@ -280,14 +280,14 @@ namespace CN1App
 						{
 							// Writing with false overwrites any existing file. Encoding.Default is
 							// the system ANSI code page.
-							using (var fs = new StreamWriter(saveFileDialog1.FileName,false,Encoding.Default))
+							using (var writer = new StreamWriter(saveFileDialog1.FileName,false,Encoding.Default))
 							{
 								for(int Cnt = 0; Cnt < LogCount; Cnt++)
 								{
 									// The timestamp is written with the current culture's default
 									// DateTime format.
-									fs.Write(DTimeLog[Cnt] + ",");
-									fs.WriteLine(CountLog[Cnt]);
+									writer.Write(DTimeLog[Cnt] + ",");
+									writer.WriteLine(CountLog[Cnt]);
 								}
 							}
 						} catch (Exception ex) {
